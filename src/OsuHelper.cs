@@ -86,7 +86,7 @@ namespace osu_ftw
             double r300 = rf.Count300 / total;
             bool noMiss = rf.CountMiss == 0;
             if (acc == 1) return Rankings.X;
-            if (r300 > 0.9 && noMiss && (taiko || n50 / total < 0.01)) return Rankings.S;
+            if (r300 > 0.9 && noMiss && n50 / total < 0.01) return Rankings.S;
             if ((r300 > 0.8 && noMiss) || r300 > 0.9) return Rankings.A;
             if ((r300 > 0.7 && noMiss) || r300 > 0.8) return Rankings.B;
             if (r300 > 0.6) return Rankings.C;
