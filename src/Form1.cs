@@ -178,6 +178,8 @@ namespace osu_ftw
 			this.nudKatu.Value = rf.CountKatu;
 			this.nudMiss.Value = rf.CountMiss;
 			this.cbFullCombo.Checked = rf.FullCombo;
+            // The file holds no passed flag, so the rank takes the Passed box, as ScrapeGui does.
+            rf.Passed = this.cbPassed.Checked;
             this.lblAccuracy.Text = (OsuHelper.GetAccuracy(rf) * 100).ToString(new CultureInfo("en-US", false).NumberFormat);
             this.lblRank.Text = System.Enum.GetName(typeof(OsuHelper.Rankings), OsuHelper.GetRanking(rf));
             this.lblDate.Text = rf.ReplayDate.ToShortDateString();

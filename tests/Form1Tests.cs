@@ -103,6 +103,13 @@ namespace osu_ftw.Tests
             Get<TextBox>(named, "txtbUsername").Text = "Someone";
             Call(named, "updateGUI", ReplayHelper.ReadFile(Sample));
             Assert.Equal("Someone", Get<TextBox>(named, "txtbUsername").Text);
+
+            // A second load that changes no mode or mod box: the rank comes from the load alone.
+            ReplayHelper.ReplayFile noMods = ReplayHelper.ReadFile(Sample);
+            noMods.UsedMods = 0;
+            Call(named, "updateGUI", noMods);
+            Call(named, "updateGUI", noMods);
+            Assert.Equal("X", Get<Label>(named, "lblRank").Text);
         }
 
         [Fact]
