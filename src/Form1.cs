@@ -14,7 +14,6 @@ namespace osu_ftw
 	using System.Collections.Generic;
 	using System.Windows.Forms;
     using ReplayFile = ReplayHelper.ReplayFile;
-    using System.Drawing;
     using System.Linq;
     using System.Text;
     using System.Globalization;
@@ -102,13 +101,13 @@ namespace osu_ftw
                     this.BackgroundImage = null;
                     break;
                 case 1:
-                    this.BackgroundImage = (Image)Properties.Resources.bubbles;
+                    this.BackgroundImage = Properties.Resources.bubbles;
                     break;
                 case 2:
-                    this.BackgroundImage = (Image)Properties.Resources.fluffy_waves;
+                    this.BackgroundImage = Properties.Resources.fluffy_waves;
                     break;
                 case 3:
-                    this.BackgroundImage = (Image)Properties.Resources.pretty_lights;
+                    this.BackgroundImage = Properties.Resources.pretty_lights;
                     break;
             }
         }
@@ -134,10 +133,9 @@ namespace osu_ftw
             this.tabPersonalisation.Parent = this.tabControl1;
             this.btnSave.Enabled = true;
 			string file = ofd.FileName;
-            ReplayFile rf = new ReplayFile();
             // The parsed file is the only source for updateGUI; nothing else keeps a reference to
             // it.
-            rf = ReplayHelper.ReadFile(file);
+            ReplayFile rf = ReplayHelper.ReadFile(file);
 			this.updateGUI(rf);
 			return;
 		}
