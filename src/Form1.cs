@@ -485,16 +485,16 @@ namespace osu_ftw
 				this.flipNotes();
 			}
 			// update labels
-			double lblNewMult = this.getScoreMod();
+			double newMult = this.getScoreMod();
             // The new score is the original score divided by the original multiplier, then
             // multiplied by the new one. For example, 1,000,000 loaded with Hidden (1.06), after
             // HardRock is added (≈1.1236), gives about 1,060,000. The result is always based on
             // the loaded score, not the last edit.
-            double lblNewScore = Convert.ToInt32(lblOldScore.Text) * lblNewMult * Math.Pow(Convert.ToSingle(this.lblOldMult.Text), -1);
+            double newScore = Convert.ToInt32(lblOldScore.Text) * newMult * Math.Pow(Convert.ToSingle(this.lblOldMult.Text), -1);
 
-            this.lblNewMult.Text = lblNewMult.ToString("F3");
-            this.lblNewScore.Text = lblNewScore.ToString("F1");
-            this.nudScore.Value = (decimal)lblNewScore;
+            this.lblNewMult.Text = newMult.ToString("F3");
+            this.lblNewScore.Text = newScore.ToString("F1");
+            this.nudScore.Value = (decimal)newScore;
 		}
 
 		/// <summary>
