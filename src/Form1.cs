@@ -132,12 +132,10 @@ namespace osu_ftw
             this.tabPersonalisation.Parent = null;
             this.tabPersonalisation.Parent = this.tabControl1;
             this.btnSave.Enabled = true;
-			string file = ofd.FileName;
             // The parsed file is the only source for updateGUI; nothing else keeps a reference to
             // it.
-            ReplayFile rf = ReplayHelper.ReadFile(file);
+            ReplayFile rf = ReplayHelper.ReadFile(ofd.FileName);
 			this.updateGUI(rf);
-			return;
 		}
 
 		private void updateGUI(ReplayFile rf)
