@@ -250,11 +250,11 @@ namespace osu_ftw
             {
                 this.cbNV.Checked = true;
             }
-            if ((modInt & 8) != 0)
+            if ((modInt & (int)OsuHelper.Mods.Hidden) != 0)
             {
                 this.cbHD.Checked = true;
             }
-            if ((modInt & 16) != 0)
+            if ((modInt & (int)OsuHelper.Mods.HardRock) != 0)
             {
                 this.cbHR.Checked = true;
             }
@@ -278,7 +278,7 @@ namespace osu_ftw
             {
                 this.cbNC.Checked = true;
             }
-            if ((modInt & 1024) != 0)
+            if ((modInt & (int)OsuHelper.Mods.Flashlight) != 0)
             {
                 this.cbFL.Checked = true;
             }
@@ -438,14 +438,14 @@ namespace osu_ftw
 			if (cbNF.Checked) ret += 1;
 			if (cbEZ.Checked) ret += 2;
 			if (cbNV.Checked) ret += 4;
-			if (cbHD.Checked) ret += 8;
-			if (cbHR.Checked) ret += 16;
+			if (cbHD.Checked) ret += (int)OsuHelper.Mods.Hidden;
+			if (cbHR.Checked) ret += (int)OsuHelper.Mods.HardRock;
 			if (cbSD.Checked) ret += 32;
 			if (cbDT.Checked) ret += 64;
 			if (cbRX.Checked) ret += 128;
 			if (cbHT.Checked) ret += 256;
 			if (cbNC.Checked) ret += 512;
-			if (cbFL.Checked) ret += 1024;
+			if (cbFL.Checked) ret += (int)OsuHelper.Mods.Flashlight;
 			if (cbAU.Checked) ret += 2048;
 			if (cbSO.Checked) ret += 4096;
 			if (cbAP.Checked) ret += 8192;
