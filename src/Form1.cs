@@ -85,7 +85,7 @@ namespace osu_ftw
         /// </summary>
         void UpdateGui(object sender, EventArgs e)
         {
-            ReplayHelper.ReplayFile rf = ScrapeGui();
+            ReplayFile rf = ScrapeGui();
             lblAccuracy.Text = (OsuHelper.GetAccuracy(rf) * 100).ToString(CultureInfo.InvariantCulture);
             lblRank.Text = Enum.GetName(typeof(OsuHelper.Rankings), OsuHelper.GetRanking(rf));
         }
@@ -177,7 +177,7 @@ namespace osu_ftw
             // The file holds no passed flag, so the rank takes the Passed box, as ScrapeGui does.
             rf.Passed = this.cbPassed.Checked;
             this.lblAccuracy.Text = (OsuHelper.GetAccuracy(rf) * 100).ToString(new CultureInfo("en-US", false).NumberFormat);
-            this.lblRank.Text = System.Enum.GetName(typeof(OsuHelper.Rankings), OsuHelper.GetRanking(rf));
+            this.lblRank.Text = Enum.GetName(typeof(OsuHelper.Rankings), OsuHelper.GetRanking(rf));
             this.lblDate.Text = rf.ReplayDate.ToShortDateString();
             // Setting the mode fires cbMode_SelectedIndexChanged, which relabels the hit-count
             // fields for that mode.
@@ -209,7 +209,7 @@ namespace osu_ftw
 				Mode = (byte)this.cbMode.SelectedIndex, 
 				PerformanceGraphData = string.Join(",", this.txtbPerformanceGraph.Lines), 
 				PlayerName = this.txtbUsername.Text, 
-				ReplayDate = System.DateTime.Now, 
+				ReplayDate = DateTime.Now, 
 				Score = (int)this.nudScore.Value, 
 				UsedMods = this.modInt(), 
 				Version = Convert.ToInt32(this.txtbVersion.Text), 
@@ -502,7 +502,7 @@ namespace osu_ftw
 		/// </summary>
 		private void flipNotes()
 		{
-			List<string> notesLines = this.txtbReplayData.Lines.ToList<string>();
+			List<string> notesLines = this.txtbReplayData.Lines.ToList();
 			for (int i = 0; i < notesLines.Count; i++)
 			{
 				string[] noteParams = notesLines[i].Split('|');
