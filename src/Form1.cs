@@ -25,8 +25,6 @@ namespace osu_ftw
 	{
 		#region Class variables
 
-		private List<ReplayFile> _msReplays;
-
         public static bool NoHash;
         public static int DejavuProfile;
         public static bool Supporter;
@@ -365,8 +363,7 @@ namespace osu_ftw
         /// </summary>
         void updateModsLabel()
         {
-            double oldMod = getScoreMod();
-            this.lblOldMult.Text = oldMod.ToString();
+            this.lblOldMult.Text = getScoreMod().ToString();
             this.lblOldScore.Text = this.nudScore.Value.ToString();
             btnUpdateMods_Click(this, new EventArgs());
         }
