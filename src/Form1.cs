@@ -132,8 +132,7 @@ namespace osu_ftw
             this.btnSave.Enabled = true;
             // The parsed file is the only source for updateGUI; nothing else keeps a reference to
             // it.
-            ReplayFile rf = ReplayHelper.ReadFile(ofd.FileName);
-			this.updateGUI(rf);
+            this.updateGUI(ReplayHelper.ReadFile(ofd.FileName));
 		}
 
 		private void updateGUI(ReplayFile rf)
@@ -223,9 +222,8 @@ namespace osu_ftw
 
 		private byte[] getReplayDataFromGUI()
 		{
-			string[] replayData = this.txtbReplayData.Lines;
-			string repString = string.Join(",", replayData);
-			return SevenZip.Compression.LZMA.SevenZipHelper.Compress(Encoding.ASCII.GetBytes(repString));
+			return SevenZip.Compression.LZMA.SevenZipHelper.Compress(
+				Encoding.ASCII.GetBytes(string.Join(",", this.txtbReplayData.Lines)));
 		}
 
 		/// <summary>
